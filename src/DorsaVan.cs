@@ -642,5 +642,26 @@ namespace DorsaVan
 		[DispId(-552)]
 		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void AboutBox();
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DChartControlEvents_MouseDownEventHandler MouseDown;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DChartControlEvents_MouseMoveEventHandler MouseMove;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DChartControlEvents_MouseUpEventHandler MouseUp;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DChartControlEvents_ObjectClickEventHandler ObjectClick;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DChartControlEvents_ValueChangeEventHandler ValueChange;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DChartControlEvents_PropertyChangeEventHandler PropertyChange;
+		
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DChartControlEvents_ContextMenuEventHandler ContextMenu;
 	}
 }
