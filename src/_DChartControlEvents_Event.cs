@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace DorsaVan
 {
-    [ComEventInterface(typeof(_DChartControlEvents), typeof(_DChartControlEvents_EventProvider)), ComVisible(false), TypeLibType((short)16)]
+    [ComEventInterface(typeof(_DChartControlEvents), typeof(_DChartControlEvents_EventProvider)), ComVisible(false)]
     public interface _DChartControlEvents_Event
     {
         event _DChartControlEvents_MouseDownEventHandler MouseDown;
