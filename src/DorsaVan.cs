@@ -149,31 +149,11 @@ namespace DorsaVan
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-			Guid tempGuid;
-			// Sixteen bytes, as Guid(byte[]) requires, forming the interface ID passed to
-			// FindConnectionPoint.
-			byte[] tempBytes = new byte[16];
-			tempBytes[0] = (byte) (30);
-			tempBytes[1] = (byte) (174);
-			tempBytes[2] = (byte) (3);
-			tempBytes[3] = (byte) (178);
-			tempBytes[4] = (byte) (192);
-			tempBytes[5] = (byte) (219);
-			tempBytes[6] = (byte) (83);
-			tempBytes[7] = (byte) (76);
-			tempBytes[8] = (byte) (133);
-			tempBytes[9] = (byte) (85);
-			tempBytes[10] = (byte) (94);
-			tempBytes[11] = (byte) (194);
-			tempBytes[12] = (byte) (57);
-			tempBytes[13] = (byte) (251);
-			tempBytes[14] = (byte) (109);
-			tempBytes[15] = (byte) (200);
-			tempGuid = new Guid(tempBytes);
+			Guid tempGuid = typeof(_DChartControlEvents).GUID;
 			// If the control has no such connection point, the call throws and m_ConnectionPoint
 			// stays null, so the calling add fails without adding a sink.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		
