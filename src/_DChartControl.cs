@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace DorsaVan
 {
-    [ComImport, TypeLibType((short)4112), Guid("17B60232-F020-493D-AAC9-283AC564210B"), InterfaceType((short)2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("17B60232-F020-493D-AAC9-283AC564210B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DChartControl
     {
         [DispId(16)]

@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace DorsaVan
 {
-    [ComImport, Guid("B203AE1E-DBC0-4C53-8555-5EC239FB6DC8"), TypeLibType((short)4096), InterfaceType((short)2)]
+    [ComImport, Guid("B203AE1E-DBC0-4C53-8555-5EC239FB6DC8"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DChartControlEvents
     {
         [DispId(-605)]
