@@ -17,7 +17,7 @@ namespace DorsaVan
 	/// COM-visible sink the control calls back into; ClassInterfaceType.None means no class
 	/// interface is generated, so COM sees only the _DChartControlEvents implementation.
 	/// </summary>
-	[TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class _DChartControlEvents_SinkHelper : _DChartControlEvents
 	{
@@ -506,7 +506,7 @@ namespace DorsaVan
 	[ComImport]
 	[ComSourceInterfaces(typeof(_DChartControlEvents))]
 	[Guid("5318DB4B-3B47-4ECD-85AE-C64B41587202")]
-	[TypeLibType(TypeLibTypeFlags.FControl | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class ChartControlClass : _DChartControl, ChartControl, _DChartControlEvents_Event
 	{
@@ -515,14 +515,14 @@ namespace DorsaVan
 		/// property names it accepts.
 		/// </summary>
 		[DispId(16)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void SetProperty([MarshalAs(UnmanagedType.BStr)] string @object, [MarshalAs(UnmanagedType.BStr)] string name, [MarshalAs(UnmanagedType.BStr)] string value);
 		
 		/// <summary>
 		/// Returns the property value as a BSTR converted to a .NET string.
 		/// </summary>
 		[DispId(17)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string GetProperty([MarshalAs(UnmanagedType.BStr)] string @object, [MarshalAs(UnmanagedType.BStr)] string name);
 		
@@ -531,22 +531,22 @@ namespace DorsaVan
 		/// and read the hit result back from them.
 		/// </summary>
 		[DispId(18)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void GetObjectByPoint([ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y, [MarshalAs(UnmanagedType.BStr)] ref string @object, ref short series, ref short point);
 		
 		[DispId(19)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void RaiseWizard();
 		
 		/// <summary>
 		/// Takes a page number and returns a short.
 		/// </summary>
 		[DispId(20)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern short PageWizard(short newPage);
 		
 		[DispId(21)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void FinishWizard();
 		
 		/// <summary>
@@ -554,7 +554,7 @@ namespace DorsaVan
 		/// bool result is the control's success flag.
 		/// </summary>
 		[DispId(22)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern bool SetData([MarshalAs(UnmanagedType.Struct)] object data, [Optional, MarshalAs(UnmanagedType.Struct)] object iswidechar);
 		
 		/// <summary>
@@ -562,7 +562,7 @@ namespace DorsaVan
 		/// type depends on what the control puts in it.
 		/// </summary>
 		[DispId(23)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		public virtual extern object GetData([Optional, MarshalAs(UnmanagedType.Struct)] object encoding, [Optional, MarshalAs(UnmanagedType.Struct)] object asbytearray);
 		
@@ -570,7 +570,7 @@ namespace DorsaVan
 		/// Same VARIANT marshaling as SetData, with an extra optional reset argument.
 		/// </summary>
 		[DispId(24)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern bool SetCustomizing([MarshalAs(UnmanagedType.Struct)] object custom, [Optional, MarshalAs(UnmanagedType.Struct)] object reset, [Optional, MarshalAs(UnmanagedType.Struct)] object iswidechar);
 		
 		/// <summary>
@@ -578,7 +578,7 @@ namespace DorsaVan
 		/// GetData.
 		/// </summary>
 		[DispId(25)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		public virtual extern object GetCustomizing([Optional, MarshalAs(UnmanagedType.Struct)] object delta, [Optional, MarshalAs(UnmanagedType.Struct)] object encoding, [Optional, MarshalAs(UnmanagedType.Struct)] object asbytearray);
 		
@@ -586,41 +586,41 @@ namespace DorsaVan
 		/// Returns a VARIANT; callers must check its runtime type before using it.
 		/// </summary>
 		[DispId(26)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		public virtual extern object GetErrors();
 		
 		[DispId(27)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void RestrictChartTypes([MarshalAs(UnmanagedType.BStr)] string chartTypes);
 		
 		[DispId(28)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void RestrictPropertyEvents([MarshalAs(UnmanagedType.BStr)] string propertyEvents);
 		
 		[DispId(29)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void PrintChart();
 		
 		/// <summary>
 		/// Both counts are 16-bit shorts, so values above 32767 cannot be passed.
 		/// </summary>
 		[DispId(30)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void CreateData(short DataSeriesCount, short DataCategoryCount);
 		
 		/// <summary>
 		/// Three BSTR arguments; returns the control's bool result.
 		/// </summary>
 		[DispId(34)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern bool AddCurrentCustomizingAsTemplate([MarshalAs(UnmanagedType.BStr)] string folder, [MarshalAs(UnmanagedType.BStr)] string name, [MarshalAs(UnmanagedType.BStr)] string tooltip);
 		
 		/// <summary>
 		/// DispId -552 is the standard OLE dispatch ID for an about box.
 		/// </summary>
 		[DispId(-552)]
-		[MethodImpl(MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void AboutBox();
 		
 		[method: MethodImpl(MethodImplOptions.InternalCall)]
