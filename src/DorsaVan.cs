@@ -46,7 +46,6 @@ namespace DorsaVan
 		{
 			if (m_MouseDownDelegate != null) {
 				m_MouseDownDelegate(Button, Shift, x, y);
-				return ;
 			}
 		}
 		
@@ -54,7 +53,6 @@ namespace DorsaVan
 		{
 			if (m_MouseMoveDelegate != null) {
 				m_MouseMoveDelegate(Button, Shift, x, y);
-				return ;
 			}
 		}
 		
@@ -62,7 +60,6 @@ namespace DorsaVan
 		{
 			if (m_MouseUpDelegate != null) {
 				m_MouseUpDelegate(Button, Shift, x, y);
-				return ;
 			}
 		}
 		
@@ -74,7 +71,6 @@ namespace DorsaVan
 		{
 			if (m_ObjectClickDelegate != null) {
 				m_ObjectClickDelegate(Object, series, point);
-				return ;
 			}
 		}
 		
@@ -85,7 +81,6 @@ namespace DorsaVan
 		{
 			if (m_ValueChangeDelegate != null) {
 				m_ValueChangeDelegate(Object, series, point, Dimension, newValue);
-				return ;
 			}
 		}
 		
@@ -93,7 +88,6 @@ namespace DorsaVan
 		{
 			if (m_PropertyChangeDelegate != null) {
 				m_PropertyChangeDelegate(Object, name, value);
-				return ;
 			}
 		}
 		
@@ -101,7 +95,6 @@ namespace DorsaVan
 		{
 			if (m_ContextMenuDelegate != null) {
 				m_ContextMenuDelegate(Object, series, point);
-				return ;
 			}
 		}
 		
